@@ -4,7 +4,7 @@ cd "$(dirname "$0")/.."
 t=$(mktemp -d) && cp -r site "$t/" && cp tests/probe.aspx "$t/site/" || exit 1
 fastcgi-mono-server4 /applications=/:"$t/site" /socket=tcp:127.0.0.1:9000 >"$t/fcgi.log" 2>&1 & f=$!
 nginx -p "$t" -c "$PWD/nginx.conf" 2>"$t/nginx.log" & n=$!
-trap 'kill $f $n' EXIT
+trap 'kill $f $n; wait; rm -rf "$t"' EXIT
 for i in $(seq 60); do curl -sfo /dev/null 127.0.0.1:8080/probe.aspx && break; sleep 1; done
 get() { curl -s -c "$t/$1" -b "$t/$1" "127.0.0.1:8080/probe.aspx$2"; }
 pass=0 fail=0
